@@ -79,7 +79,7 @@ public sealed class Form1Tests : IDisposable
 		Assert.Null(failure);
 	}
 
-	private static void Add(Button button, Form1 form, string entry)
+	private static void Add(Form1 form, Button button, string entry)
 	{
 		form.TextBox1.Text = entry;
 		button.PerformClick();
@@ -106,8 +106,8 @@ public sealed class Form1Tests : IDisposable
 		WithForm(form =>
 		{
 			messages.Clear();
-			Add(form.Button1, form, "host-a.example");
-			Add(form.Button1, form, "host-b.example");
+			Add(form, form.Button1, "host-a.example");
+			Add(form, form.Button1, "host-b.example");
 		});
 		Assert.Equal(new[] { "The Hostname/IP address of host-a.example was added to the whitelist successfully.", "The Hostname/IP address of host-b.example was added to the whitelist successfully." }, messages);
 		Assert.Equal("\r\nhost-a.example\r\nhost-b.example", File.ReadAllText("whitelist.wfb"));
@@ -122,7 +122,7 @@ public sealed class Form1Tests : IDisposable
 		WithForm(form =>
 		{
 			messages.Clear();
-			Add(form.Button1, form, "host-a.example");
+			Add(form, form.Button1, "host-a.example");
 			stillOpen = form.Visible;
 		});
 		Assert.True(stillOpen);
@@ -141,7 +141,7 @@ public sealed class Form1Tests : IDisposable
 		{
 			messages.Clear();
 			form.Button3.Enabled = true;
-			Add(form.Button3, form, "host-a.example");
+			Add(form, form.Button3, "host-a.example");
 		});
 		Assert.Equal("The Hostname/IP address of host-a.example was added to the service mode whitelist successfully.", Assert.Single(messages));
 		Assert.Equal("\r\nhost-a.example", File.ReadAllText(whitelist));
