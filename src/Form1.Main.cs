@@ -26,10 +26,11 @@ namespace cbIPfRDPWTL
             }
             try
             {
-                // Creating the controller does not contact the service. Refresh throws when no
-                // service by this name is installed, and that disables Button3.
-                ServiceController controller = new ServiceController("cbIPfRDPaaS");
-                controller.Refresh();
+                // Creating the controller does not contact the service. Reading Status does, and
+                // throws when no service by this name is installed, and that disables Button3.
+                // The using declaration closes the controller when the try block ends.
+                using ServiceController controller = new ServiceController("cbIPfRDPaaS");
+                ServiceControllerStatus status = controller.Status;
             }
             catch (Exception exception1)
             {
