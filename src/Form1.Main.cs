@@ -30,14 +30,13 @@ namespace cbIPfRDPWTL
                 // throws when no service by this name is installed, and that disables Button3.
                 // The using declaration closes the controller when the try block ends.
                 using ServiceController controller = new ServiceController("cbIPfRDPaaS");
-                ServiceControllerStatus status = controller.Status;
+                _ = controller.Status;
             }
             catch (Exception exception1)
             {
                 // The SetProjectError and ClearProjectError pair keeps the VB Err object in step
                 // with this handled exception.
                 ProjectData.SetProjectError(exception1);
-                Exception error = exception1;
                 this.Button3.Enabled = false;
                 ProjectData.ClearProjectError();
             }
@@ -62,10 +61,9 @@ namespace cbIPfRDPWTL
             catch (Exception exception1)
             {
                 ProjectData.SetProjectError(exception1);
-                Exception error = exception1;
                 // Any failure, such as a locked file or denied access, is shown with its message
                 // and not rethrown.
-                Interaction.MsgBox("Unable to write to whitelist and/or blacklist. cbIPfRDP or another process might be using it.\r\n" + error.Message, MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Unable to write to whitelist and/or blacklist. cbIPfRDP or another process might be using it.\r\n" + exception1.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -83,8 +81,7 @@ namespace cbIPfRDPWTL
             catch (Exception exception1)
             {
                 ProjectData.SetProjectError(exception1);
-                Exception error = exception1;
-                Interaction.MsgBox("Unable to write to whitelist and/or blacklist. cbIPfRDPaaS or another process might be using it.\r\n" + error.Message, MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Unable to write to whitelist and/or blacklist. cbIPfRDPaaS or another process might be using it.\r\n" + exception1.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
